@@ -1,0 +1,13 @@
+<%@ Page Language="C#" ValidateRequest="false" %>
+<%@ Register Assembly="eWebEditor" Namespace="eWebEditorWebControl" TagPrefix="ew" %>
+<!DOCTYPE html>
+<html>
+<head><meta charset="utf-8" /><title>eWebEditor</title></head>
+<body>
+<form runat="server">
+<ew:eWebEditor ID="Editor" runat="server" MyStyle="coolblue" Text="<p>你好, eWebEditor</p>"></ew:eWebEditor>
+<input type="submit" value="Submit" />
+<p>Posted: <%= Server.HtmlEncode(Editor.Text) %></p>
+</form>
+</body>
+</html>
