@@ -67,7 +67,7 @@ namespace eWebEditorWebControl
         {
             string a = "\r\n \r\n <IFRAME ID='eWebEditor' src='/" + Folder + "/ewebeditor.htm?id=EditTexteditValue&style=" + MyStyle + "' frameborder='0' scrolling='no' width='99%' height='350'></IFRAME>\r\n";
             this.EditTextedit.ID = "EditTexteditValue";
-            EditTextedit.Value = myvalue;
+            EditTextedit.Value = myvalue==null?Text:myvalue;
             this.EditTextedit.RenderControl(output);
             output.Write(a);
         }
