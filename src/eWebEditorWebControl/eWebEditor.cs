@@ -20,8 +20,8 @@ namespace eWebEditorWebControl
         {
             get
             {
-                object object1=HttpContext.Current.Request.Form["EditTexteditValue"];
-                return object1==null?"":object1.ToString();
+                string posted=HttpContext.Current.Request.Form["EditTexteditValue"];
+                return posted==null?"":posted;
             }
             set
             {
