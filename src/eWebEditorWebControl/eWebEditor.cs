@@ -37,11 +37,11 @@ namespace eWebEditorWebControl
         {
             get
             {
-                return es;
+                return mystyle;
             }
             set
             {
-                es = value;
+                mystyle = value;
             }
         }
         private string defaultfolder = "eWebEditor";
@@ -60,7 +60,7 @@ namespace eWebEditorWebControl
                 defaultfolder = value;
             }
         }
-        EditStyle es;
+        EditStyle mystyle;
         string myvalue;
         HiddenField EditTextedit = new HiddenField();
         protected override void RenderContents(HtmlTextWriter output)
