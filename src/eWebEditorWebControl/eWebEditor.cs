@@ -65,11 +65,11 @@ namespace eWebEditorWebControl
         HiddenField EditTextedit = new HiddenField();
         protected override void RenderContents(HtmlTextWriter output)
         {
-            string a = "\r\n \r\n <IFRAME ID='eWebEditor' src='/" + Folder + "/ewebeditor.htm?id=EditTexteditValue&style=" + MyStyle + "' frameborder='0' scrolling='no' width='99%' height='350'></IFRAME>\r\n";
+            string iframe = "\r\n \r\n <IFRAME ID='eWebEditor' src='/" + Folder + "/ewebeditor.htm?id=EditTexteditValue&style=" + MyStyle + "' frameborder='0' scrolling='no' width='99%' height='350'></IFRAME>\r\n";
             this.EditTextedit.ID = "EditTexteditValue";
             EditTextedit.Value = myvalue==null?Text:myvalue;
             this.EditTextedit.RenderControl(output);
-            output.Write(a);
+            output.Write(iframe);
         }
     }
     /// <summary>
