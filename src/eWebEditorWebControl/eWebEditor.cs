@@ -102,7 +102,7 @@ namespace eWebEditorWebControl
         /// </summary>
         style3d,
         /// <summary>
-        /// 48
+        /// 弹出
         /// </summary>
         popup,
         /// <summary>
